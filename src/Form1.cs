@@ -65,6 +65,9 @@ namespace Theme_Previewer
             this.ToolStripButton2 = new System.Windows.Forms.ToolStripButton();
             this.ToolStripButton3 = new System.Windows.Forms.ToolStripButton();
             this.ToolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.ToolStripButton5 = new System.Windows.Forms.ToolStripButton();
+            this.ToolStripButton6 = new System.Windows.Forms.ToolStripButton();
+            this.ToolStripButton7 = new System.Windows.Forms.ToolStripButton();
             this.FolderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
             this.OpenFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.TabPage2 = new System.Windows.Forms.TabPage();
@@ -138,7 +141,7 @@ namespace Theme_Previewer
             this.ToolStripStatusLabel1.Size = new System.Drawing.Size(61, 17);
             this.ToolStripStatusLabel1.Text = "Status Bar";
             //ToolStrip1
-            this.ToolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ToolStripLabel1, this.ToolStripButton1, this.ToolStripButton2, this.ToolStripButton3, this.ToolStripButton4 });
+            this.ToolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ToolStripLabel1, this.ToolStripButton1, this.ToolStripButton2, this.ToolStripButton3, this.ToolStripButton4, this.ToolStripButton5, this.ToolStripButton6, this.ToolStripButton7 });
             this.ToolStrip1.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
             this.ToolStrip1.Location = new System.Drawing.Point(0, 0);
             this.ToolStrip1.Name = "ToolStrip1";
@@ -174,6 +177,24 @@ namespace Theme_Previewer
             this.ToolStripButton4.Name = "ToolStripButton4";
             this.ToolStripButton4.Size = new System.Drawing.Size(59, 22);
             this.ToolStripButton4.Text = "Tool Box";
+            //ToolStripButton5
+            this.ToolStripButton5.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.ToolStripButton5.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.ToolStripButton5.Name = "ToolStripButton5";
+            this.ToolStripButton5.Size = new System.Drawing.Size(78, 22);
+            this.ToolStripButton5.Text = "Minimize Box";
+            //ToolStripButton6
+            this.ToolStripButton6.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.ToolStripButton6.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.ToolStripButton6.Name = "ToolStripButton6";
+            this.ToolStripButton6.Size = new System.Drawing.Size(80, 22);
+            this.ToolStripButton6.Text = "Maximize Box";
+            //ToolStripButton7
+            this.ToolStripButton7.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.ToolStripButton7.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.ToolStripButton7.Name = "ToolStripButton7";
+            this.ToolStripButton7.Size = new System.Drawing.Size(86, 22);
+            this.ToolStripButton7.Text = "Folder Browser";
             //FolderBrowserDialog1
             this.FolderBrowserDialog1.SelectedPath = "C:\\";
             //OpenFileDialog1
@@ -708,6 +729,54 @@ namespace Theme_Previewer
 			}
 		}
 		private System.Windows.Forms.ToolStripButton _ToolStripButton4;
+
+		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton5 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _ToolStripButton5; }
+			[System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				if (_ToolStripButton5 != null) {
+					_ToolStripButton5.Click -= ToolStripButton5_Click;
+				}
+				_ToolStripButton5 = value;
+				if (_ToolStripButton5 != null) {
+					_ToolStripButton5.Click += ToolStripButton5_Click;
+				}
+			}
+		}
+		private System.Windows.Forms.ToolStripButton _ToolStripButton5;
+
+		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton6 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _ToolStripButton6; }
+			[System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				if (_ToolStripButton6 != null) {
+					_ToolStripButton6.Click -= ToolStripButton6_Click;
+				}
+				_ToolStripButton6 = value;
+				if (_ToolStripButton6 != null) {
+					_ToolStripButton6.Click += ToolStripButton6_Click;
+				}
+			}
+		}
+		private System.Windows.Forms.ToolStripButton _ToolStripButton6;
+
+		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton7 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _ToolStripButton7; }
+			[System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				if (_ToolStripButton7 != null) {
+					_ToolStripButton7.Click -= ToolStripButton7_Click;
+				}
+				_ToolStripButton7 = value;
+				if (_ToolStripButton7 != null) {
+					_ToolStripButton7.Click += ToolStripButton7_Click;
+				}
+			}
+		}
+		private System.Windows.Forms.ToolStripButton _ToolStripButton7;
 
 		internal virtual System.Windows.Forms.FolderBrowserDialog FolderBrowserDialog1 {
 			[System.Diagnostics.DebuggerNonUserCode()]

@@ -63,8 +63,8 @@ namespace ThemePreviewer.Tests
 			using (var form = Open()) {
 				Assert.Equal("Theme Previewer", form.Text);
 				Assert.True(form.ToolStrip1.Visible);
-				Assert.Equal(new[] { "Window Styles:", "Normal", "3D", "Dialog", "Tool Box" },
-					form.ToolStrip1.Items.Cast<ToolStripItem>().Select(i => i.Text).Take(5));
+				Assert.Equal(new[] { "Window Styles:", "Normal", "3D", "Dialog", "Tool Box", "Minimize Box", "Maximize Box", "Folder Browser" },
+					form.ToolStrip1.Items.Cast<ToolStripItem>().Select(i => i.Text));
 				Assert.Equal(new[] { form.TabPage1, form.TabPage2 }, form.TabControl1.TabPages.Cast<TabPage>());
 				Assert.True(form.StatusStrip1.Visible);
 				Assert.Equal("Status Bar", form.ToolStripStatusLabel1.Text);
@@ -99,6 +99,21 @@ namespace ThemePreviewer.Tests
 		}
 
 		[Fact]
+		public void ToolbarButtonsToggleTheMinimizeAndMaximizeBoxes()
+		{
+			using (var form = Open()) {
+				form.ToolStripButton5.PerformClick();
+				Assert.False(form.MinimizeBox);
+				form.ToolStripButton5.PerformClick();
+				Assert.True(form.MinimizeBox);
+				form.ToolStripButton6.PerformClick();
+				Assert.False(form.MaximizeBox);
+				form.ToolStripButton6.PerformClick();
+				Assert.True(form.MaximizeBox);
+			}
+		}
+
+		[Fact]
 		public void CheckBoxSamplesKeepTheirShownStates()
 		{
 			using (var form = Open()) {
@@ -129,6 +144,8 @@ namespace ThemePreviewer.Tests
 			using (var form = Open()) {
 				var folders = DialogShownBy(form, form.Button3.PerformClick);
 				Assert.Equal("Browse For Folder", folders.FirstOrDefault());
+				var toolbarFolders = DialogShownBy(form, form.ToolStripButton7.PerformClick);
+				Assert.Equal("Browse For Folder", toolbarFolders.FirstOrDefault());
 
 				var file = DialogShownBy(form, form.Button4.PerformClick);
 				Assert.Contains("OpenFileDialog1", file);
